@@ -1,0 +1,70 @@
+// Stands in for Unity's Play mode: creates one script, sets its Inspector fields,
+// calls its Start once and its Update once a frame.
+using System;
+using System.Globalization;
+using System.Linq;
+using System.Reflection;
+using UnityEngine;
+
+public static class Play
+{
+    const string Usage = "usage: dotnet run -- <Script> <frames> [field=value ...]";
+
+    public static int Main(string[] args)
+    {
+        if (args.Length < 2 || !int.TryParse(args[1], out int frames) || frames < 0)
+            return Fail("a script and a frame count are needed; " + Usage);
+        Type type = typeof(Play).Assembly.GetType(args[0]);
+        if (type == null || !type.IsSubclassOf(typeof(MonoBehaviour)))
+            return Fail(args[0] + " is not one of the scripts; " + Usage);
+        object script = Activator.CreateInstance(type);
+        foreach (string arg in args.Skip(2))
+        {
+            string[] pair = arg.Split('=', 2);
+            FieldInfo field = type.GetField(pair[0], BindingFlags.Public | BindingFlags.Instance);
+            if (field == null || field.IsDefined(typeof(HideInInspector)))
+                return Fail(type.Name + " shows no field " + pair[0] + " in the Inspector");
+            if (!TryParse(field.FieldType, pair.Length > 1 ? pair[1] : null, out object value))
+                return Fail(arg + ": the field can't take this value");
+            field.SetValue(script, value);
+        }
+        Call(script, "Start");
+        for (int frame = 0; frame < frames; frame++)
+            Call(script, "Update");
+        return 0;
+    }
+
+    static bool TryParse(Type type, string text, out object value)
+    {
+        value = null;
+        if (type == typeof(string))
+            value = text;
+        else if (type == typeof(int) && int.TryParse(text, NumberStyles.Integer, CultureInfo.InvariantCulture, out int i))
+            value = i;
+        else if (type == typeof(float) && float.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out float f))
+            value = f;
+        else if (type.IsEnum && Enum.GetNames(type).Contains(text))
+            value = Enum.Parse(type, text);
+        return value != null;
+    }
+
+    // Start and Update are private in the scripts; an exception inside one is logged and the frames go on.
+    static void Call(object script, string name)
+    {
+        MethodInfo method = script.GetType().GetMethod(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance);
+        try
+        {
+            method?.Invoke(script, null);
+        }
+        catch (TargetInvocationException e)
+        {
+            Console.WriteLine(e.InnerException.GetType().Name + ": " + e.InnerException.Message);
+        }
+    }
+
+    static int Fail(string message)
+    {
+        Console.Error.WriteLine(message);
+        return 1;
+    }
+}
