@@ -28,9 +28,10 @@ public static class Play
                 return Fail(arg + ": the field can't take this value");
             field.SetValue(script, value);
         }
-        Call(script, "Start");
+        Call(script, Find(type, "Start"));
+        MethodInfo update = Find(type, "Update");
         for (int frame = 0; frame < frames; frame++)
-            Call(script, "Update");
+            Call(script, update);
         return 0;
     }
 
@@ -48,10 +49,13 @@ public static class Play
         return value != null;
     }
 
-    // Start and Update are private in the scripts; an exception inside one is logged and the frames go on.
-    static void Call(object script, string name)
+    // Start and Update are private in the scripts, and either may be missing.
+    static MethodInfo Find(Type type, string name) =>
+        type.GetMethod(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance);
+
+    // An exception inside Start or Update is logged and the frames go on.
+    static void Call(object script, MethodInfo method)
     {
-        MethodInfo method = script.GetType().GetMethod(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance);
         try
         {
             method?.Invoke(script, null);
